@@ -1,0 +1,36 @@
+namespace Component.Pin {
+    using System.Xml.Serialization;
+
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.prostep.org/ecad-if/2011/vec")]
+    public partial class ItemEquivalence : ExtendableElement {
+
+        private string _companyName;
+
+        private string _item;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string CompanyName {
+            get {
+                return this._companyName;
+            }
+            set {
+                this._companyName = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="IDREFS")]
+        public string Item {
+            get {
+                return this._item;
+            }
+            set {
+                this._item = value;
+            }
+        }
+    }
+}

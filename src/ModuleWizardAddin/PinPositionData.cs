@@ -1,0 +1,88 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Windows.Forms;
+using System.Xml;
+using System.Xml.Serialization;
+using ModuleWizardAddin.Component.Pin;
+
+namespace ModuleWizardAddin
+{
+    /// <summary>
+    /// Maps a part specification identification to its pin position number, taken from integer
+    /// custom properties of type "SvgPinId" in the pin position configuration file.
+    /// </summary>
+    public class PinPositionData
+    {
+        public Dictionary<string,int> PinPositionNumbers { get; } = new Dictionary<string, int>();
+
+        public PinPositionData()    {
+            if (EbAppSrv.PinPositionFile != null)
+            {
+                // The embedded document is saved to a temporary file so XmlReader can open it by
+                // path.
+                string tmpFileName = Path.GetTempFileName();
+                EbAppSrv.PinPositionFile.SaveAs(tmpFileName);
+                using (XmlReader r = XmlReader.Create(tmpFileName))
+                {
+                    try
+                    {
+                        var ser = new XmlSerializer(typeof(VecContent));
+                        var PinPositonNumberFile = ser.Deserialize(r) as VecContent;
+
+                        if (PinPositonNumberFile != null)
+                        {
+                            foreach (DocumentVersion docVersion in PinPositonNumberFile.DocumentVersion)
+                            {
+                                if (docVersion.Specification != null)
+                                {
+                                    foreach (Specification spec in docVersion.Specification)
+                                    {
+                                        var partSpec = spec as PartOrUsageRelatedSpecification;
+                                        if (partSpec != null && partSpec.CustomProperty != null)
+                                        {
+                                            foreach (var customProp in partSpec.CustomProperty)
+                                            {
+                                                var pinPos = customProp as IntegerValueProperty;
+                                                if (pinPos != null && pinPos.PropertyType != null &&
+                                                    String.Compare(pinPos.PropertyType, "SvgPinId",
+                                                        StringComparison.InvariantCultureIgnoreCase) == 0)
+                                                {
+                                                    try
+                                                    {
+                                                        // Dictionary.Add throws on a repeated
+                                                        // identification, and Convert throws on a value that
+                                                        // is not a number; either way the error becomes an
+                                                        // InvalidDataException.
+                                                        if (pinPos.Value != null) PinPositionNumbers.Add(partSpec.Identification, Convert.ToInt32(pinPos.Value));
+                                                    }
+                                                    catch (Exception e)
+                                                    {
+                                                        throw new InvalidDataException(String.Format(TL.T("Invalid pin position value: {0} for ID: {1} reason: {2}"), pinPos.Value, pinPos.id, e));
+                                                    }
+
+                                                }
+
+                                            }
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                    }
+                    catch (Exception ex)
+                    {
+                        // Any failure is shown to the user and then thrown again with only the
+                        // message text, so the caller's constructor fails.
+                        MessageBox.Show(String.Format(TL.T("Error during parse file: {0} message: \"{1}\""), EbAppSrv.PinPositionFileName, ex), Entry.AssistentName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        throw new Exception(ex.Message);
+                    }
+
+                }
+                // Only reached when parsing succeeds; on an exception the temporary file stays on
+                // disk.
+                File.Delete(tmpFileName);
+            }
+        }
+    }
+}
