@@ -222,3 +222,23 @@ namespace Cfg
 	}
 
 }
+
+namespace Cfg
+{
+	/// <summary>
+	/// Einstellungen der Formen
+	/// </summary>
+	public class CfgSettings
+	{
+		/// <summary>
+		/// Wird von jeder Form implementiert, die Einstellungen in <see cref="CfgData"/> ablegt.
+		/// </summary>
+		public interface IFormCfgSettings
+		{
+			/// <summary>
+			/// Identifikation der Form; sie stellt allen Schlüsseln der Form voran.
+			/// </summary>
+			string cfgGetFormID();
+		}
+	}
+}

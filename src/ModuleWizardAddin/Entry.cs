@@ -6,7 +6,6 @@ using ModuleWizardAddin.Data;
 using EBDN2AFX;
 using EBDN2AFX.Elements;
 using System.Windows.Forms;
-using ModuleWizardAddin.Exceptions;
 using System.ComponentModel.Design;
 
 namespace ModuleWizardAddin
@@ -23,6 +22,10 @@ namespace ModuleWizardAddin
         internal static AucDN2Attribute SlotType = AucDN2Attribute.UserAttribute0;
         internal static AucDN2Attribute IsModuleConnector = AucDN2Attribute.UserAttribute1;
         internal static AucDN2Attribute NumberOfSlots = AucDN2Attribute.UserAttribute2;
+        internal static AucDN2Attribute ElectricalSignalSymbol = AucDN2Attribute.UserAttribute3;
+        internal static AucDN2Attribute FunctionalText = AucDN2Attribute.UserAttribute4;
+        internal static AucDN2Attribute FctSymbol = AucDN2Attribute.UserAttribute5;
+        internal static AucDN2Attribute CavNo = AucDN2Attribute.UserAttribute6;
 
         private static EBAProject _activePrj = null;
         internal static EBAProject ActiveProject
@@ -33,6 +36,79 @@ namespace ModuleWizardAddin
         internal static EBAObject SelectedCommonItem { get; private set; }
         private static Boolean _bInCatalog;
         internal static Boolean StartedInCatalog { get { return _bInCatalog; } }
+
+        /// <summary>
+        /// Runs the assistant on the objects the host has selected: one folder in or below a
+        /// catalog's Materials or a project's Equipment folder, or one device there.
+        /// </summary>
+        string IEBDN2Assistant.Run(string[] sIDs)
+        {
+            TextLocalizer.CurrentLanguage = System.Globalization.CultureInfo.CurrentUICulture.TwoLetterISOLanguageName == "de" ? 1031 : 2057;
+            AssistentName = TL.T("<Assistent name>");
+            _initialSel = sIDs.Select(EBAObject.CreateObjectFromID).Where(o => o != null).ToList();
+            SelectedCommonItem = Misc.findCommonObject(_initialSel);
+            _activePrj = SelectedCommonItem?.Project;
+            _bInCatalog = _activePrj != null && Misc.getParent(_activePrj, AucDN2ObjectKind.Catalogue, true) != null;
+
+            string sMsg = null;
+            EBAObject objStart = _initialSel.FirstOrDefault();
+            if (_activePrj == null)
+                sMsg = "No project or catalog selected.";
+            else if (_initialSel.Count > 1)
+                sMsg = "Start the wizard with only one object selected.";
+            else if (objStart.ID != _activePrj.EquipmentFolder.ID && !Misc.isChildOf(objStart, _activePrj.EquipmentFolder))
+                sMsg = "WrongStartObj_Msg1";
+            else if (objStart.ObjectKind != AucDN2ObjectKind.Folder &&
+                     !(objStart.ObjectKind == AucDN2ObjectKind.Device && (objStart.TypeID == EntityTypeID.ConnectorSpec || objStart.TypeID == EntityTypeID.CavitySpec)))
+                sMsg = _bInCatalog ? "WrongStartObj_Msg2" : "WrongStartObj_Msg3";
+            if (sMsg != null)
+            {
+                MessageBox.Show(TL.T(sMsg), AssistentName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return TL.T(sMsg);
+            }
+
+            bSepMatDesig = boolOption("SepMatDesig") ?? bSepMatDesig;
+            bPinWoSlot = boolOption("PinWoSlot") ?? bPinWoSlot;
+            bAutoGenConnComment = boolOption("AutoGenConnComment") ?? bAutoGenConnComment;
+            _useModPlugs = boolOption("useModPlugs") ?? _useModPlugs;
+            _eCompAddPins = boolOption("eCompAddPins") ?? _eCompAddPins;
+            _ePlugAddPins = boolOption("ePlugAddPins") ?? _ePlugAddPins;
+            _ePlugAddTopologyPin = boolOption("ePlugAddTopologyPin") ?? _ePlugAddTopologyPin;
+            int.TryParse(EBSettings.GetCustomSetting("DeviceWizard_ECompSinglePin") ?? _eCompSinglePin.ToString(), out _eCompSinglePin);
+            int.TryParse(EBSettings.GetCustomSetting("DeviceWizard_PlugSinglePin") ?? _plugSinglePin.ToString(), out _plugSinglePin);
+            sSheetTemplate = EBSettings.GetCustomSetting("DeviceWizard_SheetTemplate") ?? sSheetTemplate;
+            sEASEEMap = EBSettings.GetCustomSetting("DeviceWizard_EASEEMap") ?? sEASEEMap;
+            _setFalseFlagAsFromCatalogInDeviceDesig = !_bInCatalog;
+
+            try
+            {
+                EbAppSrv.Initialize(ActiveProject);
+                checkSettingVersion(ActiveProject, new ProjectSettings(GetConfigurationFromGlobalConfiguration("Macro Settings")), typeof(Entry).Namespace, VersionTemplMin);
+                return "";
+            }
+            catch (Exception e)
+            {
+                return e.Message;
+            }
+            finally
+            {
+                DataModel.deleteTempFolder();
+                Module.clearTmpObj();
+                Connector.clearTmpObj();
+                SlotConnector.clearTmpObj();
+                EbAppSrv.clearTmpObj();
+            }
+        }
+
+        /// <summary>
+        /// A custom setting "DeviceWizard_" + name: off when it starts with 0, null when not set.
+        /// </summary>
+        private static bool? boolOption(string sName)
+        {
+            string s = EBSettings.GetCustomSetting("DeviceWizard_" + sName);
+            return string.IsNullOrEmpty(s) ? (bool?)null : !s.StartsWith("0");
+        }
+
         string IEBDN2Assistant.Edit(string sID)
         {
             return "no callable";

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Text;
 using System.Xml;
 using EBWrapper;
+using ModuleWizardAddin.Code;
 
 namespace ModuleWizardAddin 
 {

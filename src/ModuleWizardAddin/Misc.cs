@@ -231,7 +231,7 @@ namespace ModuleWizardAddin
         /// Adds the attribute if it is missing, otherwise overwrites it only when the value
         /// differs, so unchanged values cause no write.
         /// </summary>
-        public static void setAttributeAndFromCatalogFlag(EBAObject obj, AucDN2Attribute attrID, object value, bool bFromCatalog)
+        public static void setAttributeAndFromCatalogFlag(EBAObject obj, AucDN2Attribute attrID, object value, bool bFromCatalog = true)
         {
             EBAAttribute attr = obj.GetAttribute(attrID);
             EBDictionary dict = EBAppEntities.SystemDictionary;

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Xml;
 using System.Windows.Forms;
 
-namespace ModuleWizardAddin
+namespace ModuleWizardAddin.Code
 {
     /// <summary>
     /// One target attribute, identified by element kind (HW, PIN or SLOT) and attribute ID.

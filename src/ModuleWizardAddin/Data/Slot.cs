@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using EBWrapper;
+using ModuleWizardAddin.Code;
 using System.Xml.Serialization;
 
 namespace ModuleWizardAddin.Data
