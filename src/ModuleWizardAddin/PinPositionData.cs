@@ -4,7 +4,8 @@ using System.IO;
 using System.Windows.Forms;
 using System.Xml;
 using System.Xml.Serialization;
-using ModuleWizardAddin.Component.Pin;
+using Component.Pin;
+using Path = System.IO.Path;
 
 namespace ModuleWizardAddin
 {
