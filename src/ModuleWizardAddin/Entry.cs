@@ -84,6 +84,8 @@ namespace ModuleWizardAddin
             {
                 EbAppSrv.Initialize(ActiveProject);
                 checkSettingVersion(ActiveProject, new ProjectSettings(GetConfigurationFromGlobalConfiguration("Macro Settings")), typeof(Entry).Namespace, VersionTemplMin);
+                using (Forms.WizardForm frmWizard = new Forms.WizardForm())
+                    frmWizard.ShowDialog();
                 return "";
             }
             catch (Exception e)

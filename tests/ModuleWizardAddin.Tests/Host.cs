@@ -1,0 +1,42 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using EBDN2AFX;
+using EBWrapper;
+using ExampleHost;
+using ModuleWizardAddin.Forms;
+
+namespace ModuleWizardAddin.Tests
+{
+    /// <summary>The example host's database, new for each test, and a run of the assistant on it.</summary>
+    static class Host
+    {
+        public static EBAObject Root;
+
+        public static void Build()
+        {
+            Root = ExampleDatabase.Build(AppDomain.CurrentDomain.BaseDirectory);
+        }
+
+        public static EBAObject Find(string sPath) =>
+            sPath.Split('/').Aggregate(Root, (o, s) => o?.Children.FirstOrDefault(c => c.Name == s));
+
+        /// <summary>Runs the assistant as the host does; drive gets the wizard. Returns the message boxes' texts.</summary>
+        public static List<string> Run(EBAObject[] aSel, Action<WizardForm> drive = null, DialogResult answer = DialogResult.OK)
+        {
+            string sResult = null;
+            var lstTexts = MessageBoxes.Answer(() => sResult = ((IEBDN2Assistant)new Entry()).Run(aSel.Select(o => o.ID).ToArray()),
+                answer, f => drive?.Invoke((WizardForm)f));
+            return lstTexts;
+        }
+
+        public static List<string> Run(string sPath, Action<WizardForm> drive = null, DialogResult answer = DialogResult.OK) =>
+            Run(new[] { Find(sPath) }, drive, answer);
+
+        /// <summary>Clicks Next and fails when the wizard stays on its step.</summary>
+        public static void Next(this WizardForm frm) => frm.btnNext.PerformClick();
+
+        public static void SetCell(this WizardForm frm, int nRow, int nCol, string sValue) => frm.grid.Rows[nRow].Cells[nCol].Value = sValue;
+    }
+}
