@@ -34,7 +34,24 @@ namespace ModuleWizardAddin.Tests
         public static List<string> Run(string sPath, Action<WizardForm> drive = null, DialogResult answer = DialogResult.OK) =>
             Run(new[] { Find(sPath) }, drive, answer);
 
-        /// <summary>Clicks Next and fails when the wizard stays on its step.</summary>
+        /// <summary>Creates the e-component M-1 with two slots of two pins; A1 has its attributes.</summary>
+        public static void CreateModule(WizardForm frm, bool bSymbol)
+        {
+            frm.txtPartNumber.Text = "M-1";
+            frm.Next();
+            frm.numCount.Value = 2;
+            frm.Next();
+            frm.numPins.Value = 2;
+            frm.SetCell(0, 1, "supply");
+            frm.SetCell(0, 2, "2A");
+            frm.SetCell(0, 3, "KL30");
+            frm.SetCell(0, 4, "Au");
+            frm.Next();
+            frm.numPins.Value = 2;
+            frm.chkSymbol.Checked = bSymbol;
+            frm.btnFinish.PerformClick();
+        }
+
         public static void Next(this WizardForm frm) => frm.btnNext.PerformClick();
 
         public static void SetCell(this WizardForm frm, int nRow, int nCol, string sValue) => frm.grid.Rows[nRow].Cells[nCol].Value = sValue;

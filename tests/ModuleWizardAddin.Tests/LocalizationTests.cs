@@ -8,9 +8,13 @@ namespace ModuleWizardAddin.Tests
         [Fact]
         public void TextsComeInTheUsersLanguageAndTheDictionaryOverridesThem()
         {
-            Assert.Equal("Schritt 1. Typ und Teilenummer.", TextLocalizer.GetInst().GetString(1031, "Step 1. Type and Part Number."));
-            Assert.Equal("Step 1. Type and Part Number.", TextLocalizer.GetInst().GetString(2057, "Step 1. Type and Part Number."));
-            Assert.Equal("<no such key>", TextLocalizer.GetInst().GetString(2057, "no such key"));
+            int nLanguage = TextLocalizer.CurrentLanguage;
+            TextLocalizer.CurrentLanguage = 1031;
+            Assert.Equal("Schritt 3. Slot 1 von 2.", TL.T("Step 3. Slot {0} of {1}.", 1, 2));
+            TextLocalizer.CurrentLanguage = 2057;
+            Assert.Equal("Step 1. Type and Part Number.", TL.T("Step 1. Type and Part Number."));
+            Assert.Equal("<no such key>", TL.T("no such key"));
+            TextLocalizer.CurrentLanguage = nLanguage;
 
             EBAppEntities.SystemDictionary.Add("<10:25795>", "Ordnen");
             TextLocalizer.ReadResources();

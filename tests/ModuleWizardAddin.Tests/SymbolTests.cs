@@ -12,19 +12,7 @@ namespace ModuleWizardAddin.Tests
     {
         public SymbolTests() { Host.Build(); }
 
-        static void createModule(Forms.WizardForm frm)
-        {
-            frm.txtPartNumber.Text = "M-1";
-            frm.Next();
-            frm.numCount.Value = 2;
-            frm.Next();
-            frm.numPins.Value = 2;
-            frm.SetCell(0, 1, "supply");
-            frm.Next();
-            frm.numPins.Value = 2;
-            frm.chkSymbol.Checked = true;
-            frm.btnFinish.PerformClick();
-        }
+        static void createModule(Forms.WizardForm frm) => Host.CreateModule(frm, true);
 
         static EBAObject[] sheets() =>
             ExampleDatabase.Catalog.DrawingsFolder.Children.Where(c => c.Name == "99_Additional documents").SelectMany(g => g.Children).ToArray();

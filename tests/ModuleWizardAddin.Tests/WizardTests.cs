@@ -13,23 +13,9 @@ namespace ModuleWizardAddin.Tests
         [Fact]
         public void AnEComponentIsCreatedAndEdited()
         {
-            var lstTexts = Host.Run("Catalogs/Catalog/Materials/Modules", frm =>
-            {
-                frm.txtPartNumber.Text = "M-100";
-                frm.Next();
-                frm.numCount.Value = 2;
-                frm.Next();
-                frm.numPins.Value = 2;
-                frm.SetCell(0, 1, "supply");
-                frm.SetCell(0, 2, "2A");
-                frm.SetCell(0, 3, "KL30");
-                frm.SetCell(0, 4, "Au");
-                frm.Next();
-                frm.numPins.Value = 2;
-                frm.btnFinish.PerformClick();
-            });
+            var lstTexts = Host.Run("Catalogs/Catalog/Materials/Modules", frm => Host.CreateModule(frm, false));
             Assert.Empty(lstTexts);
-            EBAObject objModule = Host.Find("Catalogs/Catalog/Materials/Modules/M-100");
+            EBAObject objModule = Host.Find("Catalogs/Catalog/Materials/Modules/M-1");
             Assert.Equal(AucDN2Type.ADNObjType_Cls_Module, objModule.TypeID);
             Assert.Equal(4, objModule.GetAttribute(AucDN2Attribute.ADNAttrID_PinNum).Value);
             EBAObject objSlotFolder = objModule.Children.Single(c => c.Name == "Slot");
@@ -41,7 +27,7 @@ namespace ModuleWizardAddin.Tests
                 AucDN2Attribute.ADNAttrID_Potential, AucDN2Attribute.ADNAttrID_RequiredConnTermFinish }.Select(a => objA1.GetAttribute(a).Value));
             Assert.Equal(new[] { "A1", "A2" }, objSlotFolder.Children[0].SourceAssociations.Associations.Select(a => a.RelatedObject.Name));
 
-            lstTexts = Host.Run("Catalogs/Catalog/Materials/Modules/M-100", frm =>
+            lstTexts = Host.Run("Catalogs/Catalog/Materials/Modules/M-1", frm =>
             {
                 Assert.False(frm.txtPartNumber.Enabled && !frm.txtPartNumber.ReadOnly);
                 frm.Next();
@@ -173,6 +159,57 @@ namespace ModuleWizardAddin.Tests
             });
             Assert.Equal(new[] { TL.T("no part number specified"), TL.T("Specified name already exists.") }, lstTexts);
             Assert.Equal(new[] { "A", "B" }, Host.Find("Catalogs/Catalog/Materials/Modules/M-1/Slot").Children.Select(c => c.Name));
+        }
+    
+        [Fact]
+        public void TheEComponentsOptionsBoltPinsAndNoAssociationsThenPinsLoadByName()
+        {
+            EBSettings.SetCustomSetting("DeviceWizard_CreateAssociations", "0");
+            EBSettings.SetCustomSetting("DeviceWizard_eCompAddPins", "1");
+            EBSettings.SetCustomSetting("DeviceWizard_ECompSinglePin", "1");
+            Host.Run("Catalogs/Catalog/Materials/Modules", frm => Host.CreateModule(frm, false));
+            EBAObject objSlotA = Host.Find("Catalogs/Catalog/Materials/Modules/M-1/Slot/A");
+            Assert.Empty(objSlotA.SourceAssociations.Associations);
+            var lstBolts = objSlotA.Children;
+            Assert.Equal(new object[] { 1, 2 }, lstBolts.Select(p => p.GetAttribute(AucDN2Attribute.auc_dn2attr_socket).Value));
+            Assert.Equal(true, lstBolts[0].GetAttribute(AucDN2Attribute.auc_dn2attr_internal_connection).Value);
+
+            Host.Run("Catalogs/Catalog/Materials/Modules/M-1", frm =>
+            {
+                frm.Next();
+                frm.Next();
+                Assert.Equal(2, frm.numPins.Value);
+                Assert.Equal("supply", frm.grid.Rows[0].Cells[1].Value);
+            });
+        }
+
+        [Fact]
+        public void TheConnectorsOptionsPlugPinsTopologyPinAndCommentFromTheGenders()
+        {
+            foreach (string sOption in new[] { "ePlugAddPins", "PlugSinglePin", "ePlugAddTopologyPin", "AutoGenConnComment" })
+                EBSettings.SetCustomSetting("DeviceWizard_" + sOption, "1");
+            Host.Run("Catalogs/Catalog/Materials/Modules", frm =>
+            {
+                frm.cmbType.SelectedIndex = 1;
+                frm.txtPartNumber.Text = "C-1";
+                frm.Next();
+                frm.Next();
+                frm.btnFinish.PerformClick();
+            });
+            EBAObject objConnector = Host.Find("Catalogs/Catalog/Materials/Modules/C-1");
+            var lstPins = objConnector.Children;
+            Assert.Equal(new[] { AucDN2Type.ADNObjType_DeviceTmpl_PlugPin, AucDN2Type.ADNObjType_DeviceTmpl_PlugPin, AucDN2Type.ADNObjType_DeviceTmpl_TopologyPin }, lstPins.Select(p => p.TypeID).ToArray());
+            Assert.Equal(true, lstPins[0].GetAttribute(AucDN2Attribute.ADNAttrID_DisplayWPname).Value);
+
+            objConnector.SetAttribute(AucDN2Attribute.ADNAttrID_MaleGendr, "M");
+            objConnector.SetAttribute(AucDN2Attribute.ADNAttrID_FemaleGendr, "F");
+            Host.Run("Catalogs/Catalog/Materials/Modules/C-1", frm =>
+            {
+                frm.Next();
+                frm.Next();
+                frm.btnFinish.PerformClick();
+            });
+            Assert.Equal("M F", objConnector.GetAttribute(AucDN2Attribute.ADNAttrID_Comment).Value);
         }
     }
 }
