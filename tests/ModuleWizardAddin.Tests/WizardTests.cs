@@ -211,5 +211,23 @@ namespace ModuleWizardAddin.Tests
             });
             Assert.Equal("M F", objConnector.GetAttribute(AucDN2Attribute.ADNAttrID_Comment).Value);
         }
+    
+        [Fact]
+        public void DontCloseStartsAgainAtStepOneAndCancelAsks()
+        {
+            bool bOpenAfterCancel = true;
+            var lstTexts = Host.Run("Catalogs/Catalog/Materials/Modules", frm =>
+            {
+                frm.chkDontClose.Checked = true;
+                Host.CreateModule(frm, false);
+                Assert.True(frm.Visible && frm.txtPartNumber.Visible);
+                Assert.Equal("", frm.txtPartNumber.Text);
+                frm.btnCancel.PerformClick();
+                bOpenAfterCancel = frm.Visible;
+            }, DialogResult.Yes);
+            Assert.Equal(new[] { TL.T("Are you sure to cancel ?") }, lstTexts);
+            Assert.False(bOpenAfterCancel);
+            Assert.NotNull(Host.Find("Catalogs/Catalog/Materials/Modules/M-1"));
+        }
     }
 }
