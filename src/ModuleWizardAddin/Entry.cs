@@ -74,8 +74,8 @@ namespace ModuleWizardAddin
             _eCompAddPins = boolOption("eCompAddPins") ?? _eCompAddPins;
             _ePlugAddPins = boolOption("ePlugAddPins") ?? _ePlugAddPins;
             _ePlugAddTopologyPin = boolOption("ePlugAddTopologyPin") ?? _ePlugAddTopologyPin;
-            int.TryParse(EBSettings.GetCustomSetting("DeviceWizard_ECompSinglePin") ?? _eCompSinglePin.ToString(), out _eCompSinglePin);
-            int.TryParse(EBSettings.GetCustomSetting("DeviceWizard_PlugSinglePin") ?? _plugSinglePin.ToString(), out _plugSinglePin);
+            _eCompSinglePin = int.TryParse(EBSettings.GetCustomSetting("DeviceWizard_ECompSinglePin"), out int n) ? n : _eCompSinglePin;
+            _plugSinglePin = int.TryParse(EBSettings.GetCustomSetting("DeviceWizard_PlugSinglePin"), out n) ? n : _plugSinglePin;
             sSheetTemplate = EBSettings.GetCustomSetting("DeviceWizard_SheetTemplate") ?? sSheetTemplate;
             sEASEEMap = EBSettings.GetCustomSetting("DeviceWizard_EASEEMap") ?? sEASEEMap;
             _setFalseFlagAsFromCatalogInDeviceDesig = !_bInCatalog;
