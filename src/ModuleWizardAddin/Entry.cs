@@ -83,7 +83,9 @@ namespace ModuleWizardAddin
             try
             {
                 EbAppSrv.Initialize(ActiveProject);
-                checkSettingVersion(ActiveProject, new ProjectSettings(GetConfigurationFromGlobalConfiguration("Macro Settings")), typeof(Entry).Namespace, VersionTemplMin);
+                EBAObject objMacroSettings = GetConfigurationFromGlobalConfiguration("Macro Settings");
+                if (objMacroSettings != null)
+                    checkSettingVersion(ActiveProject, new ProjectSettings(objMacroSettings), typeof(Entry).Namespace, VersionTemplMin);
                 using (Forms.WizardForm frmWizard = new Forms.WizardForm())
                     frmWizard.ShowDialog();
                 return "";

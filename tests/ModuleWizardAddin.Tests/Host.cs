@@ -25,10 +25,8 @@ namespace ModuleWizardAddin.Tests
         /// <summary>Runs the assistant as the host does; drive gets the wizard. Returns the message boxes' texts.</summary>
         public static List<string> Run(EBAObject[] aSel, Action<WizardForm> drive = null, DialogResult answer = DialogResult.OK)
         {
-            string sResult = null;
-            var lstTexts = MessageBoxes.Answer(() => sResult = ((IEBDN2Assistant)new Entry()).Run(aSel.Select(o => o.ID).ToArray()),
+            return MessageBoxes.Answer(() => ((IEBDN2Assistant)new Entry()).Run(aSel.Select(o => o.ID).ToArray()),
                 answer, f => drive?.Invoke((WizardForm)f));
-            return lstTexts;
         }
 
         public static List<string> Run(string sPath, Action<WizardForm> drive = null, DialogResult answer = DialogResult.OK) =>

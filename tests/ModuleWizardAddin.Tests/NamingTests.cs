@@ -4,7 +4,6 @@ using Xunit;
 
 namespace ModuleWizardAddin.Tests
 {
-    [Collection("Model")]
     public class NamingTests
     {
         public NamingTests()
