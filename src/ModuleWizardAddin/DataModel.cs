@@ -196,6 +196,7 @@ namespace ModuleWizardAddin
             ConnSlots.Clear();
             _lstPinsToIgnore.Clear();
             _lstPinsSelectedForTemplateSheet = null;
+            HW = null;
 
             if (objSelected == null)
             {

@@ -118,15 +118,18 @@ namespace ModuleWizardAddin.Tests
         }
 
         [Fact]
-        public void AnEComponentIsImportedFromAnEASEEFile()
+        public void AnEComponentIsImportedFromAnEASEEFileWithItsRequiredTargetsThenAHandMadeOneKeepsItsName()
         {
+            EBSettings.SetCustomSetting("DeviceWizard_SepMatDesig", "1");
+            EBSettings.SetCustomSetting("DeviceWizard_EASEEMap", EBSettings.GetCustomSetting("DeviceWizard_EASEEMap") + "\n/Module/Pin/Current [V] => [r] PIN:10419");
             string sFile = Path.GetTempFileName();
             File.WriteAllText(sFile, "<Module><PartNumber>E-7</PartNumber>" +
                 "<Pin><Slot>B</Slot><Name>B1</Name><Comment>gnd</Comment><Position>3</Position></Pin>" +
-                "<Pin><Slot>A</Slot><Name>A2</Name><Position>2</Position></Pin>" +
-                "<Pin><Slot>A</Slot><Name>A1</Name><Position>1</Position></Pin></Module>");
-            Host.Run("Catalogs/Catalog/Materials/Modules", frm =>
+                "<Pin><Slot>A</Slot><Name>A2</Name><Position>2</Position><Current>1A</Current></Pin>" +
+                "<Pin><Slot>A</Slot><Name>A1</Name><Position>1</Position><Current>1A</Current></Pin></Module>");
+            var lstTexts = Host.Run("Catalogs/Catalog/Materials/Modules", frm =>
             {
+                frm.chkDontClose.Checked = true;
                 frm.loadEASEE(sFile);
                 Assert.Equal("E-7", frm.txtPartNumber.Text);
                 frm.Next();
@@ -134,13 +137,24 @@ namespace ModuleWizardAddin.Tests
                 frm.Next();
                 frm.Next();
                 frm.btnFinish.PerformClick();
+                Assert.Null(Host.Find("Catalogs/Catalog/Materials/Modules/E-7"));
+                frm.SetCell(0, 2, "5A");
+                frm.btnFinish.PerformClick();
+                frm.txtPartNumber.Text = "M-2";
+                frm.Next();
+                frm.numCount.Value = 1;
+                frm.Next();
+                frm.numPins.Value = 1;
+                frm.btnFinish.PerformClick();
             });
             File.Delete(sFile);
+            Assert.Equal(new[] { TL.T("Please fill up these requiered HW - Attributes: {0}.", "B1 (10419)") }, lstTexts);
             EBAObject objModule = Host.Find("Catalogs/Catalog/Materials/Modules/E-7");
             Assert.Equal(new[] { "A", "B" }, Host.Find("Catalogs/Catalog/Materials/Modules/E-7/Slot").Children.Select(c => c.Name));
             var lstPins = objModule.get_Children(AucDN2ObjectKind.ADNObjKind_DeviceTemplate);
-            Assert.Equal(new[] { "A1:1", "A2:2", "B1:3" }, lstPins.Select(p => p.Name + ":" + p.GetAttribute(AucDN2Attribute.ADNAttrID_Index).Value));
+            Assert.Equal(new[] { "A1:1:1A", "A2:2:1A", "B1:3:5A" }, lstPins.Select(p => p.Name + ":" + p.GetAttribute(AucDN2Attribute.ADNAttrID_Index).Value + ":" + p.GetAttribute(AucDN2Attribute.ADNAttrID_RatedCurrent).Value));
             Assert.Equal("gnd", lstPins[2].GetAttribute(AucDN2Attribute.ADNAttrID_Comment).Value);
+            Assert.NotNull(Host.Find("Catalogs/Catalog/Materials/Modules/M-2/Slot/A"));
         }
 
         [Fact]

@@ -52,15 +52,20 @@ namespace ModuleWizardAddin.Data
     internal static EBAObject create(string sPartNumber, EBAObject objSelected, ref string sMsg)
     {
       EBAObject objMo;
-      // The loop stores no message, so sMsg stays empty and the method carries on; it returns null
-      // only when sMsg is not blank.
+      // Each pin that would store an empty value for a required PIN target of the map is listed in
+      // sMsg; then nothing is created and null is returned.
       if (DataModel.HW != null && DataModel.HW.Value.Key != null)
       {
         // Reset so that a value passed in by the caller does not stop the creation.
         sMsg = "";
+        List<string> lstMissing = new List<string>();
         foreach (Slot sSlot in DataModel.Slots)
           foreach (Pin pin in sSlot.Pins)
-          { }
+            foreach (ATarget t in DataModel.HW.Value.Key)
+              if (t.IsRequiered && t.RefElement == "PIN" && string.IsNullOrEmpty(pin.getValue(t.AttributeId)))
+                lstMissing.Add(pin.Name + " (" + t.AttributeId + ")");
+        if (lstMissing.Count > 0)
+          sMsg = TL.T("Please fill up these requiered HW - Attributes: {0}.", string.Join(", ", lstMissing));
         if (!string.IsNullOrWhiteSpace(sMsg))
           return null;
       }

@@ -378,6 +378,22 @@ namespace ModuleWizardAddin.Data
       _sRequiredConnectorTerminalFinish = _pinattrs.GetAValue<string>(AucDN2Attribute.ADNAttrID_RequiredConnTermFinish);
     }
     /// <summary>
+    /// The value store writes for an attribute: the current one for the attributes the wizard's grid
+    /// edits, else the one read from the eASEE file (empty when there is none).
+    /// </summary>
+    internal string getValue(int nAttributeId)
+    {
+      switch ((AucDN2Attribute)nAttributeId)
+      {
+        case AucDN2Attribute.ADNAttrID_Name: return Name;
+        case AucDN2Attribute.ADNAttrID_Comment: return _sComment;
+        case AucDN2Attribute.ADNAttrID_RatedCurrent: return _sRatedCurrent;
+        case AucDN2Attribute.ADNAttrID_Potential: return _sPotentialClass;
+        case AucDN2Attribute.ADNAttrID_RequiredConnTermFinish: return _sRequiredConnectorTerminalFinish;
+        default: return Convert.ToString(pinattrs.GetAValue<object>(nAttributeId));
+      }
+    }
+    /// <summary>
     /// Name of the parent (the module/connector).
     /// </summary>
     internal string ParentName { get; set; }
