@@ -691,7 +691,7 @@ namespace Component
             Th,
 
             /// <remarks/>
-            Zi,
+            Ti,
 
             /// <remarks/>
             Tk,

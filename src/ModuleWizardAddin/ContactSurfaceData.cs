@@ -26,7 +26,11 @@ namespace ModuleWizardAddin
                 using (System.Xml.XmlReader r = System.Xml.XmlReader.Create(tmpFile))
                 {
                     var ss = new System.Xml.Serialization.XmlSerializer(typeof(Component.Pin.VecContent));
-                    if (ss.Deserialize(r) is Component.Pin.VecContent vc)
+                    object oContent;
+                    // A malformed file is reported through LastError like a file of another type.
+                    try { oContent = ss.Deserialize(r); }
+                    catch (InvalidOperationException) { oContent = null; }
+                    if (oContent is Component.Pin.VecContent vc)
                     {
                         foreach (Component.Pin.DocumentVersion s in vc.DocumentVersion)
                         {
@@ -57,8 +61,7 @@ namespace ModuleWizardAddin
                         LastError = "Invalid Contact Surface configuration file.";
                 }
 
-                // The temp file is deleted only after the reader is disposed. If deserialization
-                // throws, the file is left behind.
+                // The temp file is deleted only after the reader is disposed.
                 System.IO.File.Delete(tmpFile);
             }
         }
@@ -86,8 +89,8 @@ namespace ModuleWizardAddin
         }
 
         /// <summary>
-        /// This is set only when the root element does not deserialize as VecContent. It stays null
-        /// when no configuration file is present.
+        /// This is set only when the file does not deserialize as VecContent. It stays null when no
+        /// configuration file is present.
         /// </summary>
         public string LastError { get; private set; }
     }

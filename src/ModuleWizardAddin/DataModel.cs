@@ -154,7 +154,7 @@ namespace ModuleWizardAddin
             using (System.IO.MemoryStream ms = new System.IO.MemoryStream(System.Text.Encoding.Default.GetBytes(Entry.sEASEEMap), false))
             {
                 SlotPinBuilder b = new SlotPinBuilder(xdoc);
-                using (System.IO.StreamReader rr = new System.IO.StreamReader(ms))
+                using (System.IO.StreamReader rr = new System.IO.StreamReader(ms, System.Text.Encoding.Default))
                 {
                     while (!rr.EndOfStream)
                     {

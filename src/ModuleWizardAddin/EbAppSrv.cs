@@ -182,7 +182,7 @@ namespace ModuleWizardAddin
                 EBAObject tmpConfigFileObjectInLoop = ConfigurationCatalog.Children.Where(cf => String.Compare(cf.Name, fileName, StringComparison.OrdinalIgnoreCase) == 0).FirstOrDefault();
                 if (tmpConfigFileObjectInLoop != null)
                 {
-                    return tmpConfigFileObjectInLoop.EmbdDocument;
+                    return tmpConfigFileObjectInLoop;
                 }
             }
             if (copyFromResources)
@@ -234,6 +234,7 @@ namespace ModuleWizardAddin
                         writer.Write(reader.ReadToEnd());
                         writer.Flush();
                         writer.Close();
+                        reader.Close();
                         newConfigFileObject = ConfigurationCatalog.NewChild(AucDN2ObjectKind.EmbeddedDocument, AucDN2Type.ECADDocument);
                         newConfigFileObject.EmbdDocument.AttachFile(tmpFile);
                         newConfigFileObject.EmbdDocument.Store();

@@ -119,7 +119,7 @@ namespace ModuleWizardAddin
             TextLocalizer.AddString(1031, "Attribute 3", "Rastung");
 
             TextLocalizer.AddString(1031, "Name", "Name");
-            TextLocalizer.AddString(1031, "Edit", "");
+            TextLocalizer.AddString(1031, "Edit", "Bearbeiten");
             TextLocalizer.AddString(1031, "Comment", "Kommentar");
             TextLocalizer.AddString(1031, "Rated Current", "Nennstrom");
             TextLocalizer.AddString(1031, "Potential Class", "Potenzialklasse");

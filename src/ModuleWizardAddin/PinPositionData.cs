@@ -73,15 +73,18 @@ namespace ModuleWizardAddin
                     }
                     catch (Exception ex)
                     {
-                        // Any failure is shown to the user and then thrown again with only the
-                        // message text, so the caller's constructor fails.
+                        // Any failure is shown to the user, the temporary file is deleted and the
+                        // error is thrown again with only the message text, so the caller's
+                        // constructor fails.
                         MessageBox.Show(String.Format(TL.T("Error during parse file: {0} message: \"{1}\""), EbAppSrv.PinPositionFileName, ex), Entry.AssistentName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        r.Close();
+                        File.Delete(tmpFileName);
                         throw new Exception(ex.Message);
                     }
 
                 }
-                // Only reached when parsing succeeds; on an exception the temporary file stays on
-                // disk.
+                // Only reached when parsing succeeds; the catch above deletes the file on an
+                // exception.
                 File.Delete(tmpFileName);
             }
         }

@@ -62,7 +62,8 @@ namespace ModuleWizardAddin
 
 			// A 1x1 bitmap is enough to get a Graphics object for measuring text at the symbol's
 			// font and size.
-			using (Drawing.Graphics graph = Drawing.Graphics.FromImage(new Drawing.Bitmap(1, 1)))
+			using (Drawing.Bitmap bmp = new Drawing.Bitmap(1, 1))
+			using (Drawing.Graphics graph = Drawing.Graphics.FromImage(bmp))
 			{
 				using (Drawing.Font font = new Drawing.Font("Arial Narrow", 2.5f, Drawing.GraphicsUnit.Millimeter))
 				{

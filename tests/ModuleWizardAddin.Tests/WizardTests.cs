@@ -216,14 +216,17 @@ namespace ModuleWizardAddin.Tests
             Assert.Equal(true, lstPins[0].GetAttribute(AucDN2Attribute.ADNAttrID_DisplayWPname).Value);
 
             objConnector.SetAttribute(AucDN2Attribute.ADNAttrID_MaleGendr, "M");
-            objConnector.SetAttribute(AucDN2Attribute.ADNAttrID_FemaleGendr, "F");
-            Host.Run("Catalogs/Catalog/Materials/Modules/C-1", frm =>
+            foreach (string sFemale in new[] { "F", "" })
             {
-                frm.Next();
-                frm.Next();
-                frm.btnFinish.PerformClick();
-            });
-            Assert.Equal("M F", objConnector.GetAttribute(AucDN2Attribute.ADNAttrID_Comment).Value);
+                objConnector.SetAttribute(AucDN2Attribute.ADNAttrID_FemaleGendr, sFemale);
+                Host.Run("Catalogs/Catalog/Materials/Modules/C-1", frm =>
+                {
+                    frm.Next();
+                    frm.Next();
+                    frm.btnFinish.PerformClick();
+                });
+                Assert.Equal(("M " + sFemale).Trim(), objConnector.GetAttribute(AucDN2Attribute.ADNAttrID_Comment).Value);
+            }
         }
     
         [Fact]

@@ -68,7 +68,7 @@ namespace ModuleWizardAddin.Data
           // When the male part is empty, the female value replaces it without a leading space.
           if (!string.IsNullOrEmpty(sComment) && !string.IsNullOrEmpty(sFemaleGendr.Value.ToString()))
             sComment += " " + sFemaleGendr.Value.ToString();
-          else
+          else if (string.IsNullOrEmpty(sComment))
             sComment = sFemaleGendr.Value.ToString();
         }
         if (Entry.SetFalseFlagAsFromCatalogInDeviceDesig) {

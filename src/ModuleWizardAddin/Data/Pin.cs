@@ -429,12 +429,16 @@ namespace ModuleWizardAddin.Data
       else
       {
         // An edited copy replaces the stored pin: the old object is deleted and the copy goes
-        // under the old parent, so the ID changes.
+        // under the old parent, so the ID changes. When the stored object can no longer be
+        // opened, the copy goes under objPrnt.
         if (ID != "")
         {
           objP = EBAObject.CreateObjectFromID(ID);
-          objPrnt = objP.Parent;
-          objP.Delete(false);
+          if (objP != null)
+          {
+            objPrnt = objP.Parent;
+            objP.Delete(false);
+          }
         }
 
         objP = _objTmp.CopyTo(objPrnt, false);

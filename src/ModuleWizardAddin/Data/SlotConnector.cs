@@ -72,8 +72,9 @@ namespace ModuleWizardAddin.Data
         {
 			if (_slotFolder != null)
 			{
-			    // The cached folder is always discarded, so every call searches the given object
-			    // afresh.
+			    // The cached folder is always disposed and discarded, so every call searches the
+			    // given object afresh.
+			    _slotFolder.Dispose();
 			    _slotFolder = null;
             }
             if (_slotFolder == null)

@@ -84,24 +84,25 @@ namespace ModuleWizardAddin.Forms
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            // Returning true marks the key as handled, so the minus key never reaches the text
-            // box.
+            // Returning true marks the key as handled, so neither minus key (main or keypad)
+            // reaches the text box.
             if (_bOnlyPositive)
             {
-                if (keyData == Keys.OemMinus)
+                if (keyData == Keys.OemMinus || keyData == Keys.Subtract)
                 {
                     return true;
                 }
             }
-            // Only the decimal separator of the current culture is blocked, so integer-only entry
-            // follows the user's locale.
+            // The decimal separator of the current culture is blocked, so integer-only entry
+            // follows the user's locale; the keypad's decimal key always types that separator.
             if (_bOnlyIntegers)
             {
                 // Ignore key input
                 if ((NumberFormatInfo.CurrentInfo.NumberDecimalSeparator == ","
                     && keyData == Keys.Oemcomma)
                     || (NumberFormatInfo.CurrentInfo.NumberDecimalSeparator == "."
-                    && keyData == Keys.OemPeriod))
+                    && keyData == Keys.OemPeriod)
+                    || keyData == Keys.Decimal)
                 {
                     return true;
                 }
