@@ -221,10 +221,6 @@ namespace Cfg
 		}
 	}
 
-}
-
-namespace Cfg
-{
 	/// <summary>
 	/// Einstellungen der Formen
 	/// </summary>
