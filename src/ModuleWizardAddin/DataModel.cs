@@ -92,16 +92,16 @@ namespace ModuleWizardAddin
         {
             get
             {
-                List<Pin> lr = new List<Pin>();
+                List<Pin> lstPins = new List<Pin>();
                 foreach (Slot s in Slots)
                 {
-                    lr.AddRange(s.Pins);
+                    lstPins.AddRange(s.Pins);
                 }
                 foreach (Cavity c in Cavities)
                 {
-                    lr.AddRange(c.Pins);
+                    lstPins.AddRange(c.Pins);
                 }
-                return lr;
+                return lstPins;
             }
         }
 
@@ -153,35 +153,35 @@ namespace ModuleWizardAddin
             // becomes one map entry; lines with no "=>" or with more than one are skipped.
             using (System.IO.MemoryStream ms = new System.IO.MemoryStream(System.Text.Encoding.Default.GetBytes(Entry.sEASEEMap), false))
             {
-                SlotPinBuilder b = new SlotPinBuilder(xdoc);
-                using (System.IO.StreamReader rr = new System.IO.StreamReader(ms, System.Text.Encoding.Default))
+                SlotPinBuilder builder = new SlotPinBuilder(xdoc);
+                using (System.IO.StreamReader reader = new System.IO.StreamReader(ms, System.Text.Encoding.Default))
                 {
-                    while (!rr.EndOfStream)
+                    while (!reader.EndOfStream)
                     {
-                        string l = rr.ReadLine();
-                        if (!String.IsNullOrWhiteSpace(l))
+                        string sLine = reader.ReadLine();
+                        if (!String.IsNullOrWhiteSpace(sLine))
                         {
-                            string[] split = l.Split(new string[] { "=>" }, StringSplitOptions.None);
+                            string[] split = sLine.Split(new string[] { "=>" }, StringSplitOptions.None);
                             if (split != null && split.Length == 2)
                             {
-                                b.AddMapEntry(split[0].Trim(), split[1].Trim());
+                                builder.AddMapEntry(split[0].Trim(), split[1].Trim());
                             }
                         }
                     }
                 }
                 // Parse must run after every map entry is added, because PinSlots and HW are read
                 // from the builder only after it.
-                b.Parse();
+                builder.Parse();
                 // Pins are grouped by slot name, so each distinct name becomes exactly one Slot.
-                foreach (var g in b.PinSlots.GroupBy<SlotPinBuilder.PinSlot, string>(x => x.SlotName))
+                foreach (var g in builder.PinSlots.GroupBy<SlotPinBuilder.PinSlot, string>(x => x.SlotName))
                 {
                     Slots.Add(new Slot(g.Key, g.Select(x => x)));
                 }
                 // Slots end up ordered by name with String.Compare, which is culture sensitive and
                 // case sensitive.
                 Slots.Sort(new SlotNameSorter());
-                HW = new KeyValuePair<List<ATarget>, Dictionary<int, SlotPinBuilder.TypedAValue>>(b._Ts, b.HW);
-                return b.HW.GetAValue<string>(5);
+                HW = new KeyValuePair<List<ATarget>, Dictionary<int, SlotPinBuilder.TypedAValue>>(builder._targets, builder.HW);
+                return builder.HW.GetAValue<string>(5);
             }
         }
 
@@ -207,50 +207,50 @@ namespace ModuleWizardAddin
             {
                 // Only the first folder named "Slot" (case ignored) is used as the slot container;
                 // any later ones fall to the else-if test.
-                EBAObject esl = null;
-                List<EBAObject> tars = new List<EBAObject>();
+                EBAObject objSlotFolder = null;
+                List<EBAObject> lstPins = new List<EBAObject>();
                 foreach (EBAObject c in objSelected.Children)
                 {
-                    if (esl == null && c.ObjectKind == AucDN2ObjectKind.Folder && String.Compare(c.Name, "Slot", true) == 0)
+                    if (objSlotFolder == null && c.ObjectKind == AucDN2ObjectKind.Folder && String.Compare(c.Name, "Slot", true) == 0)
                     {
-                        esl = c;
+                        objSlotFolder = c;
                     }
                     else if (c.ObjectKind == AucDN2ObjectKind.DocumentVersion)
                     {
-                        tars.Add(c);
+                        lstPins.Add(c);
                     }
                 }
                 // Reversing puts the document versions in the opposite order to the children
                 // enumeration, and both the slots and the ignore list see that order.
-                tars.Reverse();
-                if (esl != null)
+                lstPins.Reverse();
+                if (objSlotFolder != null)
                 {
                     //load slots
-                    foreach (EBAObject o in esl.Children)
+                    foreach (EBAObject o in objSlotFolder.Children)
                     {
                         if (o.TypeID == EntityTypeID.Slot)
                         {
-                            Slots.Add(new Slot(o, tars));
+                            Slots.Add(new Slot(o, lstPins));
                         }
                     }
                 }
                 //load pins to be ignored if any
                 _lstPinsToIgnore.Clear();
-                foreach (EBAObject o in tars)
+                foreach (EBAObject o in lstPins)
                 {
                     _lstPinsToIgnore.Add(o.ID);
                 }
             }
             else if (objSelected.TypeID == EntityTypeID.CavitySpec)
             {
-                EBAObject esl = null;
+                EBAObject objSlotFolder = null;
                 foreach (EBAObject c in objSelected.Children)
                 {
                     // Here the folder name must match "Slot" exactly, including case, unlike the
                     // connector branch above.
-                    if (esl == null && c.ObjectKind == AucDN2ObjectKind.Folder && c.Name.Equals("Slot"))
+                    if (objSlotFolder == null && c.ObjectKind == AucDN2ObjectKind.Folder && c.Name.Equals("Slot"))
                     {
-                        esl = c;
+                        objSlotFolder = c;
                     }
                     else if (c.TypeID == EntityTypeID.Cavity)
                     {
@@ -259,16 +259,16 @@ namespace ModuleWizardAddin
                 }
 
                 //load ConnSlot
-                if (esl != null)
+                if (objSlotFolder != null)
                 {
-                    foreach (EBAObject o in esl.Children)
+                    foreach (EBAObject o in objSlotFolder.Children)
                     {
                         if (o.TypeID == EntityTypeID.Slot)
                         {
-                            ConnSlot ConnSlot = new ConnSlot(o);
+                            ConnSlot connSlot = new ConnSlot(o);
                             // Index is the position in ConnSlots, numbered 0, 1, 2 in child order.
-                            ConnSlot.Index = ConnSlots.Count;
-                            ConnSlots.Add(ConnSlot);
+                            connSlot.Index = ConnSlots.Count;
+                            ConnSlots.Add(connSlot);
                         }
                     }
                 }

@@ -59,10 +59,10 @@ namespace ModuleWizardAddin.Data
         // Reset so that a value passed in by the caller does not stop the creation.
         sMsg = "";
         List<string> lstMissing = new List<string>();
-        foreach (Slot sSlot in DataModel.Slots)
-          foreach (Pin pin in sSlot.Pins)
+        foreach (Slot slot in DataModel.Slots)
+          foreach (Pin pin in slot.Pins)
             foreach (ATarget t in DataModel.HW.Value.Key)
-              if (t.IsRequiered && t.RefElement == "PIN" && string.IsNullOrEmpty(pin.getValue(t.AttributeId)))
+              if (t.IsRequired && t.RefElement == "PIN" && string.IsNullOrEmpty(pin.getValue(t.AttributeId)))
                 lstMissing.Add(pin.Name + " (" + t.AttributeId + ")");
         if (lstMissing.Count > 0)
           sMsg = TL.T("Please fill up these requiered HW - Attributes: {0}.", string.Join(", ", lstMissing));
@@ -122,10 +122,10 @@ namespace ModuleWizardAddin.Data
         }
 
         {
-          string b = EBSettings.GetCustomSetting("DeviceWizard_CreateAssociations");
+          string sCreateAssocs = EBSettings.GetCustomSetting("DeviceWizard_CreateAssociations");
           // Associations are created unless the setting starts with "0"; a missing or empty
           // setting counts as on.
-          if (string.IsNullOrEmpty(b) || !b.StartsWith("0", StringComparison.InvariantCultureIgnoreCase))
+          if (string.IsNullOrEmpty(sCreateAssocs) || !sCreateAssocs.StartsWith("0", StringComparison.InvariantCultureIgnoreCase))
             updateSlot2PinAssocs();
           // PinNum is the total over all slots. Example: slots with 3 and 5 pins give 8.
           Misc.setAttributeAndFromCatalogFlag(objMo, AucDN2Attribute.ADNAttrID_PinNum, nPinNum, false);
@@ -251,8 +251,8 @@ namespace ModuleWizardAddin.Data
             if (p.ID == "")
               p.store(objSelected);
 
-        string b = EBSettings.GetCustomSetting("DeviceWizard_CreateAssociations");
-        if (string.IsNullOrEmpty(b) || !b.StartsWith("0", StringComparison.InvariantCultureIgnoreCase))
+        string sCreateAssocs = EBSettings.GetCustomSetting("DeviceWizard_CreateAssociations");
+        if (string.IsNullOrEmpty(sCreateAssocs) || !sCreateAssocs.StartsWith("0", StringComparison.InvariantCultureIgnoreCase))
           updateSlot2PinAssocs();
         Misc.setAttributeAndFromCatalogFlag(objSelected, AucDN2Attribute.ADNAttrID_PinNum, nPinNum, false);
         objSelected.Store();

@@ -15,19 +15,19 @@ namespace ModuleWizardAddin.Code
         public ATarget(int aid, bool bReq, string sRef)
         {
             AttributeId = aid;
-            IsRequiered = bReq;
+            IsRequired = bReq;
             RefElement = sRef.ToUpper();
         }
 
         public int AttributeId { get; private set; }
-        public bool IsRequiered { get; private set; }
+        public bool IsRequired { get; private set; }
         public string RefElement { get; private set; }
     }
 
     internal class SlotPinBuilder
     {
         private XmlDocument _xdoc;
-        internal List<ATarget> _Ts = new List<ATarget>();
+        internal List<ATarget> _targets = new List<ATarget>();
         private readonly List<KeyValuePair<string, int>> _map = new List<KeyValuePair<string, int>>();
 
         private class XPathSorter : IComparer<KeyValuePair<string, int>>
@@ -131,7 +131,7 @@ namespace ModuleWizardAddin.Code
                         sTr = tParts[0];
                     else if (tParts.Length == 2)
                     {
-                        bReq = (string.Compare(tParts[0], "[r]", true) == 0) ? true : false;
+                        bReq = string.Compare(tParts[0], "[r]", true) == 0;
                         sTr = tParts[1];
                     }
 
@@ -146,15 +146,15 @@ namespace ModuleWizardAddin.Code
                                 // Targets are deduplicated by element and ID, so the required flag
                                 // of the first registration is kept even if a later entry states
                                 // it differently.
-                                var target = _Ts.Where((ATarget t) => { return t.RefElement == tParts[0].ToUpper() && t.AttributeId == targId; }).FirstOrDefault();
+                                var target = _targets.Where((ATarget t) => { return t.RefElement == tParts[0].ToUpper() && t.AttributeId == targId; }).FirstOrDefault();
                                 if (target == null)
                                 {
                                     target = new ATarget(targId, bReq, tParts[0]);
-                                    _Ts.Add(target);
+                                    _targets.Add(target);
                                 }
-                                // The map stores an index into _Ts. _Ts is only appended to, so
+                                // The map stores an index into _targets. _targets is only appended to, so
                                 // these indices stay valid.
-                                _map.Add(new KeyValuePair<string, int>(sSrc, _Ts.IndexOf(target)));
+                                _map.Add(new KeyValuePair<string, int>(sSrc, _targets.IndexOf(target)));
                             }
                         }
                     }
@@ -206,9 +206,9 @@ namespace ModuleWizardAddin.Code
                         }
                         else
                         {
-                            XmlAttribute amAtt = xn.Attributes[sPath[1]];
-                            if (amAtt != null)
-                                val = amAtt.Value;
+                            XmlAttribute xmlAttr = xn.Attributes[sPath[1]];
+                            if (xmlAttr != null)
+                                val = xmlAttr.Value;
                         }
 
                         if (val != null)
@@ -226,7 +226,7 @@ namespace ModuleWizardAddin.Code
 
                             if (val != null)
                             {
-                                switch (_Ts[kv.Value].RefElement)
+                                switch (_targets[kv.Value].RefElement)
                                 {
                                     case "HW":
                                         {
@@ -234,10 +234,10 @@ namespace ModuleWizardAddin.Code
                                             // Later matches from the same or a shallower path are
                                             // skipped, and 'continue' moves on to the next XML
                                             // node.
-                                            if (HW.ContainsKey(_Ts[kv.Value].AttributeId))
+                                            if (HW.ContainsKey(_targets[kv.Value].AttributeId))
                                                 continue;
 
-                                            HW.Add(_Ts[kv.Value].AttributeId, new TypedAValue(val, atType));
+                                            HW.Add(_targets[kv.Value].AttributeId, new TypedAValue(val, atType));
                                         }
                                         break;
                                     case "PIN":
@@ -252,7 +252,7 @@ namespace ModuleWizardAddin.Code
                                                 // insert into matching slot
                                                 if (PinSlots.Count > 0)
                                                 {
-                                                    var np = xn.ParentChain();
+                                                    var lstChain = xn.ParentChain();
 
                                                     // This first tries the slots whose ancestor chain is
                                                     // longer and fully contains this node's chain. If
@@ -260,21 +260,21 @@ namespace ModuleWizardAddin.Code
                                                     // last ancestor only, for a pin one level off the
                                                     // slot's branch. Every matching slot receives the
                                                     // attribute.
-                                                    var expl = PinSlots.Where((_ps) => { return _ps.Node.ParentChain().Count > np.Count && _ps.Node.ParentChain().CommonElements(np) == np.Count; });
-                                                    if (expl != null && expl.Any())
+                                                    var lstMatches = PinSlots.Where((_ps) => { return _ps.Node.ParentChain().Count > lstChain.Count && _ps.Node.ParentChain().CommonElements(lstChain) == lstChain.Count; });
+                                                    if (lstMatches != null && lstMatches.Any())
                                                     {
-                                                        foreach (PinSlot _ps in expl)
-                                                            _ps.AddPinAttr(_Ts[kv.Value].AttributeId, new TypedAValue(val, atType));
+                                                        foreach (PinSlot _ps in lstMatches)
+                                                            _ps.AddPinAttr(_targets[kv.Value].AttributeId, new TypedAValue(val, atType));
 
                                                         bCreateNew = false;
                                                     }
                                                     else
                                                     {
-                                                        expl = PinSlots.Where((_ps) => { return _ps.Node.ParentChain().Count > np.Count && _ps.Node.ParentChain().CommonElements(np) == np.Count - 1; });
-                                                        if (expl != null && expl.Any())
+                                                        lstMatches = PinSlots.Where((_ps) => { return _ps.Node.ParentChain().Count > lstChain.Count && _ps.Node.ParentChain().CommonElements(lstChain) == lstChain.Count - 1; });
+                                                        if (lstMatches != null && lstMatches.Any())
                                                         {
-                                                            foreach (PinSlot _ps in expl)
-                                                                _ps.AddPinAttr(_Ts[kv.Value].AttributeId, new TypedAValue(val, atType));
+                                                            foreach (PinSlot _ps in lstMatches)
+                                                                _ps.AddPinAttr(_targets[kv.Value].AttributeId, new TypedAValue(val, atType));
 
                                                             bCreateNew = false;
                                                         }
@@ -291,7 +291,7 @@ namespace ModuleWizardAddin.Code
                                             // When the pin was attached by ancestry, ps stays
                                             // null, so no extra PinSlot is written to here.
                                             if (ps != null)
-                                                ps.AddPinAttr(_Ts[kv.Value].AttributeId, new TypedAValue(val, atType));
+                                                ps.AddPinAttr(_targets[kv.Value].AttributeId, new TypedAValue(val, atType));
                                         }
                                         break;
                                     // RefElement is upper-cased in ATarget, so only "SLOT" can
@@ -307,7 +307,7 @@ namespace ModuleWizardAddin.Code
                                             }
 
                                             // add slot attribute
-                                            ps.AddSlotAttr(_Ts[kv.Value].AttributeId, new TypedAValue(val, atType));
+                                            ps.AddSlotAttr(_targets[kv.Value].AttributeId, new TypedAValue(val, atType));
                                         }
                                         break;
                                 }
