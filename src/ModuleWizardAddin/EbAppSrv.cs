@@ -120,9 +120,9 @@ namespace ModuleWizardAddin
             return false;
         }
 
-        private static Boolean IsUnder10_UsageLocation(EBAObject startProject)
+        private static Boolean IsUnder10_UsageLocation(EBAObject startObject)
         {
-            EBAObject startObj = startProject.Parent; // For simplifing process for transversal.
+            EBAObject startObj = startObject.Parent; // For simplifing process for transversal.
             while (startObj != null)
             {
                 // The folder name to match is the translated text with the "10_" prefix, compared
@@ -135,9 +135,9 @@ namespace ModuleWizardAddin
             }
             return false;
         }
-        private static Boolean IsUnder40_Prototypes(EBAObject startProject)
+        private static Boolean IsUnder40_Prototypes(EBAObject startObject)
         {
-            EBAObject startObj = startProject.Parent; // For simplifing process for transversal.
+            EBAObject startObj = startObject.Parent; // For simplifing process for transversal.
             while (startObj != null)
             {
                 if (startObj.Name.StartsWith("40_"))
@@ -179,10 +179,10 @@ namespace ModuleWizardAddin
         {
             if (ConfigurationCatalog != null)
             {
-                EBAObject tmpConfigFileObjectInLoop = ConfigurationCatalog.Children.Where(cf => String.Compare(cf.Name, fileName, StringComparison.OrdinalIgnoreCase) == 0).FirstOrDefault();
-                if (tmpConfigFileObjectInLoop != null)
+                EBAObject objConfigFile = ConfigurationCatalog.Children.Where(cf => String.Compare(cf.Name, fileName, StringComparison.OrdinalIgnoreCase) == 0).FirstOrDefault();
+                if (objConfigFile != null)
                 {
-                    return tmpConfigFileObjectInLoop;
+                    return objConfigFile;
                 }
             }
             if (copyFromResources)

@@ -162,22 +162,22 @@ namespace ModuleWizardAddin
         /// Does nothing when the template is not in the settings. On a version mismatch it warns
         /// the user and logs a message object in the project's messages folder.
         /// </summary>
-        private void checkSettingVersion(EBAProject prj, EBDN2AFX.ProjectSettings macroSettings, string tempateId, string templateVersion)
+        private void checkSettingVersion(EBAProject prj, EBDN2AFX.ProjectSettings macroSettings, string templateId, string templateVersion)
         {//Find if the macro setting (a template) is already exist in the setting file.
-            if (macroSettings.Templates.FirstOrDefault(x => x.Id == tempateId) == null)
+            if (macroSettings.Templates.FirstOrDefault(x => x.Id == templateId) == null)
             {
                 return;
             }
 
-            int comparisonResult = macroSettings.CompareSettingVersion(tempateId, templateVersion, trimAuthor: true);
+            int comparisonResult = macroSettings.CompareSettingVersion(templateId, templateVersion, trimAuthor: true);
 
             if (comparisonResult != 0)
             {
 
-                SettingInfo = macroSettings.GetSettingInfo(tempateId);
+                SettingInfo = macroSettings.GetSettingInfo(templateId);
                 String msg = "Existing macro setting ({0}) has different setting version to the current macro ({1})!";
-                String mwp = "Check your macro settings!";
-                String mm = "See the messages folder for more information.";
+                String msgCheck = "Check your macro settings!";
+                String msgSee = "See the messages folder for more information.";
                 String folderName = "Macro Settings Configuration";
 
                 List<String> dictRefs = new List<String>();
@@ -193,26 +193,25 @@ namespace ModuleWizardAddin
                 List<DictStringRef> dictRes = EBAppEntities.SystemDictionary.GetTexts(SystemDictionaryOrigin.None, dictRefs);
                 if (dictRes[0].IsTranslated && dictRes[1].IsTranslated)
                 {
-                    folderName = Convert.ToString(dictRes[0].StringRef) + " " + Convert.ToString(dictRes[1].StringRef);
+                    folderName = dictRes[0].StringRef + " " + dictRes[1].StringRef;
                 }
                 if (dictRes[2].IsTranslated)
                 { msg = dictRes[2].StringRef; }
                 if (dictRes[3].IsTranslated)
-                { mwp = dictRes[3].StringRef; }
+                { msgCheck = dictRes[3].StringRef; }
                 if (dictRes[4].IsTranslated)
-                { mm = dictRes[4].StringRef; }
+                { msgSee = dictRes[4].StringRef; }
                 if (dictRes[5].IsTranslated)
                 { string s = dictRes[5].StringRef; }
 
                 msg = String.Format(msg,
                     SettingInfo.TemplateName + " " + SettingInfo.SettingVersion,
                     templateVersion);
-                string assistentName = AssistentName;
                 MessageBox.Show(
                     $"{msg}{Environment.NewLine}" +
-                    $"{mwp}{Environment.NewLine}" +
-                    $"{mm}",
-                    assistentName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    $"{msgCheck}{Environment.NewLine}" +
+                    $"{msgSee}",
+                    AssistentName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
                 EBAObject fldrMessagesRoot = prj.MessagesFolder;
                 // The folder is found by its exact name, which depends on the translation above.
@@ -251,11 +250,11 @@ namespace ModuleWizardAddin
             return child;
         }
 
-        private EBAObject GetConfigurationFromGlobalConfiguration(string nameConstain)
+        private EBAObject GetConfigurationFromGlobalConfiguration(string nameContains)
         {
             // Throws when the "Configurations" or "Global Configuration" folder is missing;
             // returns the first configuration whose name contains the given text.
-            return EBAppEntities.TemplatesFolder.Children.Find(x => x.Name == "Configurations").Children.Find(x => x.Name == "Global Configuration").get_Children(AucDN2ObjectKind.Configuration).Find(x => x.Name.Contains(nameConstain));
+            return EBAppEntities.TemplatesFolder.Children.Find(x => x.Name == "Configurations").Children.Find(x => x.Name == "Global Configuration").get_Children(AucDN2ObjectKind.Configuration).Find(x => x.Name.Contains(nameContains));
         }
 
         private static bool _eCompAddPins;

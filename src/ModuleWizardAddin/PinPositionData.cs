@@ -29,11 +29,11 @@ namespace ModuleWizardAddin
                     try
                     {
                         var ser = new XmlSerializer(typeof(VecContent));
-                        var PinPositonNumberFile = ser.Deserialize(r) as VecContent;
+                        var pinPositionContent = ser.Deserialize(r) as VecContent;
 
-                        if (PinPositonNumberFile != null)
+                        if (pinPositionContent != null)
                         {
-                            foreach (DocumentVersion docVersion in PinPositonNumberFile.DocumentVersion)
+                            foreach (DocumentVersion docVersion in pinPositionContent.DocumentVersion)
                             {
                                 if (docVersion.Specification != null)
                                 {

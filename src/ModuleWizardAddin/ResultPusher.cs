@@ -18,26 +18,26 @@ namespace ModuleWizardAddin
 
             // Reuses an existing group whose name matches case-insensitively, so repeated runs do
             // not create duplicate folders.
-            EBAObject moduloMaster = project.DrawingsFolder.Children.Where(c => c.ObjectKind == AucDN2ObjectKind.aucDN2GRP && string.Compare(c.Name, "99_" + TL.T("Additional documents"), true) == 0).FirstOrDefault();
-            if (moduloMaster == null)
+            EBAObject grpResults = project.DrawingsFolder.Children.Where(c => c.ObjectKind == AucDN2ObjectKind.aucDN2GRP && string.Compare(c.Name, "99_" + TL.T("Additional documents"), true) == 0).FirstOrDefault();
+            if (grpResults == null)
             {
-				moduloMaster = project.DrawingsFolder.NewChild(AucDN2ObjectKind.aucDN2GRP, AucDN2Type.aucDN2BASIC);
+				grpResults = project.DrawingsFolder.NewChild(AucDN2ObjectKind.aucDN2GRP, AucDN2Type.aucDN2BASIC);
 						// The new group gets its title through this attribute rather than the
 						// localized lookup used in the search above.
-						moduloMaster.SetAttribute(AucDN2Attribute.aucAttrTitle1, @"99_<10:5763>");
-                moduloMaster.Store();
+						grpResults.SetAttribute(AucDN2Attribute.aucAttrTitle1, @"99_<10:5763>");
+                grpResults.Store();
             }
-			_fldres = moduloMaster;
+			_fldres = grpResults;
 		}
-		public bool Exists(string sfn)
+		public bool Exists(string sName)
 		{
             // Only objects of kind aucDN2FRZ count; a matching name on any other kind is ignored.
-            return _fldres.Children.Where(c => c.ObjectKind == AucDN2ObjectKind.aucDN2FRZ && string.Compare(c.Name, sfn, true) == 0).Any();
+            return _fldres.Children.Where(c => c.ObjectKind == AucDN2ObjectKind.aucDN2FRZ && string.Compare(c.Name, sName, true) == 0).Any();
 		}
-		public void Delete(string sfn)
+		public void Delete(string sName)
 		{
             // Deletes only the first case-insensitive match; with no match this does nothing.
-            EBAObject x = _fldres.Children.Where(c => c.ObjectKind == AucDN2ObjectKind.aucDN2FRZ && string.Compare(c.Name, sfn, true) == 0).FirstOrDefault();
+            EBAObject x = _fldres.Children.Where(c => c.ObjectKind == AucDN2ObjectKind.aucDN2FRZ && string.Compare(c.Name, sName, true) == 0).FirstOrDefault();
 			if (x != null)
 			{
                 x.Delete(false);

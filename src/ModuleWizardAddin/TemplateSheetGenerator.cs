@@ -256,14 +256,14 @@ namespace ModuleWizardAddin
 				newAttributeText("a-part_number", "10913", "#PART_NUMBER#", 1300, attrBoldText, newPoint("Place", ptText.X, ptText.Y+32.25f)),
 				newAttributeText("a-tab_number", "10422", "#TAB_NUMBER#", 1300, attrLineText, newPoint("Place", ptText.X, ptText.Y+18.00f)),
 			};
-			XmlWriterSettings sttngs = new XmlWriterSettings();
+			XmlWriterSettings xmlSettings = new XmlWriterSettings();
 			StringBuilder sb = new StringBuilder();
-			sttngs.Indent = true;
-			sttngs.OmitXmlDeclaration = true;
+			xmlSettings.Indent = true;
+			xmlSettings.OmitXmlDeclaration = true;
 			// Encoding.Default has no effect when writing to a StringBuilder; the output is UTF-16
 			// text.
-			sttngs.Encoding = Encoding.Default;
-			using (XmlWriter writer = XmlWriter.Create(sb, sttngs))
+			xmlSettings.Encoding = Encoding.Default;
+			using (XmlWriter writer = XmlWriter.Create(sb, xmlSettings))
 			{
 				XmlSerializerNamespaces xmlSerializerNamespaces = new XmlSerializerNamespaces();
 				// An empty prefix and namespace keep xmlns declarations out of the serialized
@@ -284,7 +284,7 @@ namespace ModuleWizardAddin
 			gsaElement.F = new TemplateSheetXML.AttrList { XID = nextXID(), Dsg = "Pin" };
 			gsaElement.GK = newPoint("Place", ptLoc.X, ptLoc.Y-3);
 
-			TemplateSheetXML.AttrList attrText = new TemplateSheetXML.AttrList
+			TemplateSheetXML.AttrList attrNameText = new TemplateSheetXML.AttrList
 			{
 				XID = nextXID(), Dsg = "Text",
 				A = new List<TemplateSheetXML.Attr>
@@ -298,7 +298,7 @@ namespace ModuleWizardAddin
 					newAttribute("Ratio", "1.00"),
 				}
 			};
-			TemplateSheetXML.AttrList attrText2 = new TemplateSheetXML.AttrList
+			TemplateSheetXML.AttrList attrCommentText = new TemplateSheetXML.AttrList
 			{
 				XID = nextXID(),
 				Dsg = "Text",
@@ -315,8 +315,8 @@ namespace ModuleWizardAddin
 			};
 			gsaElement.GT = new List<TemplateSheetXML.TSText>
 			{
-				newAttributeText(nCPIndex, 5, sCPName, attrText, newPoint("Place", ptLoc.X , ptLoc.Y)),
-				newAttributeText(nCPIndex, 25, sCPComment, attrText2, newPoint("Place", ptLoc.X, ptLoc.Y + fDispl)),
+				newAttributeText(nCPIndex, 5, sCPName, attrNameText, newPoint("Place", ptLoc.X , ptLoc.Y)),
+				newAttributeText(nCPIndex, 25, sCPComment, attrCommentText, newPoint("Place", ptLoc.X, ptLoc.Y + fDispl)),
 			};
 
 			return gsaElement;

@@ -134,20 +134,20 @@ namespace ModuleWizardAddin
             // Keys and Values are read from the same unmodified dictionary, so they enumerate in
             // matching order. Entry n of the result therefore pairs with key n.
             List<string> lsResID = new List<string>(GetInst()._dictResID.Values);
-            List<EBWrapper.DictStringRef> resid_loc = sysDict.GetTexts(0, lsResID);
+            List<EBWrapper.DictStringRef> lstResLoc = sysDict.GetTexts(0, lsResID);
 
             List<string> lsKeys = new List<string>(GetInst()._dictResID.Keys);
 
-            for (int n = 0; n < resid_loc.Count; ++n)
+            for (int n = 0; n < lstResLoc.Count; ++n)
             {
                 // Guards against the dictionary returning more texts than were requested.
                 if (n >= lsKeys.Count)
                     break;
-                if (resid_loc[n].IsTranslated)
+                if (lstResLoc[n].IsTranslated)
                 {
                     // Stored under -2 so that the server text takes precedence over every local
                     // language in GetString.
-                    AddString(-2, lsKeys[n], resid_loc[n].StringRef);
+                    AddString(-2, lsKeys[n], lstResLoc[n].StringRef);
                 }
             }
         }

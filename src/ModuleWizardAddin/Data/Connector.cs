@@ -58,18 +58,18 @@ namespace ModuleWizardAddin.Data
     static void sampleComment(EBAObject objCn)
     {
       if (Entry.bAutoGenConnComment) {
-        var sMaleGendr = objCn.GetAttribute(AucDN2Attribute.ADNAttrID_MaleGendr); //10032
-        var sFemaleGendr = objCn.GetAttribute(AucDN2Attribute.ADNAttrID_FemaleGendr); //10862
+        var attrMaleGendr = objCn.GetAttribute(AucDN2Attribute.ADNAttrID_MaleGendr); //10032
+        var attrFemaleGendr = objCn.GetAttribute(AucDN2Attribute.ADNAttrID_FemaleGendr); //10862
         // The comment is the male gender, then the female one separated by a space; a single value
         // is used alone. Example: "M" and "F" give "M F". When neither is set the comment is
         // empty.
-        string sComment = sMaleGendr?.Value != null ? sMaleGendr.Value.ToString() : "";
-        if (sFemaleGendr?.Value != null) {
+        string sComment = attrMaleGendr?.Value != null ? attrMaleGendr.Value.ToString() : "";
+        if (attrFemaleGendr?.Value != null) {
           // When the male part is empty, the female value replaces it without a leading space.
-          if (!string.IsNullOrEmpty(sComment) && !string.IsNullOrEmpty(sFemaleGendr.Value.ToString()))
-            sComment += " " + sFemaleGendr.Value.ToString();
+          if (!string.IsNullOrEmpty(sComment) && !string.IsNullOrEmpty(attrFemaleGendr.Value.ToString()))
+            sComment += " " + attrFemaleGendr.Value.ToString();
           else if (string.IsNullOrEmpty(sComment))
-            sComment = sFemaleGendr.Value.ToString();
+            sComment = attrFemaleGendr.Value.ToString();
         }
         if (Entry.SetFalseFlagAsFromCatalogInDeviceDesig) {
           Misc.setAttributeAndFromCatalogFlag(objCn, AucDN2Attribute.ADNAttrID_Comment, sComment, false);

@@ -174,11 +174,11 @@ namespace ModuleWizardAddin.Data
               }
             // The default is the slot name plus the one-based position, incremented until it is
             // unique. Example: slot "A", Index 0 gives "A1".
-            string Pfx = sltParent == null ? "" : sltParent.Name;
-            string Sfx = (Index + 1).ToString();
-            while (nameExists(Pfx + Sfx, false))
-              incrementName(ref Sfx);
-            _sDefN = Pfx + Sfx;
+            string sPfx = sltParent == null ? "" : sltParent.Name;
+            string sSfx = (Index + 1).ToString();
+            while (nameExists(sPfx + sSfx, false))
+              incrementName(ref sSfx);
+            _sDefN = sPfx + sSfx;
           }
           else
           {
@@ -363,19 +363,19 @@ namespace ModuleWizardAddin.Data
       ParentName = sPrntName;
     }
 
-    readonly Dictionary<int, Code.SlotPinBuilder.TypedAValue> pinattrs;
-    internal Pin(string sPrntName, Dictionary<int, Code.SlotPinBuilder.TypedAValue> _pinattrs)
+    readonly Dictionary<int, Code.SlotPinBuilder.TypedAValue> _pinAttrs;
+    internal Pin(string sPrntName, Dictionary<int, Code.SlotPinBuilder.TypedAValue> pinAttrs)
     {
       ParentName = sPrntName;
-      pinattrs = _pinattrs;
+      _pinAttrs = pinAttrs;
       // Attributes missing from the dictionary are handled by GetAValue, whose results are used as
       // they are.
-      _sName = _pinattrs.GetAValue<string>((int)AucDN2Attribute.ADNAttrID_Name);
-      _sComment = _pinattrs.GetAValue<string>(AucDN2Attribute.ADNAttrID_Comment);
-      _sRatedCurrent = _pinattrs.GetAValue<string>(AucDN2Attribute.ADNAttrID_RatedCurrent);
-      _sPotentialClass = _pinattrs.GetAValue<string>((int)AucDN2Attribute.ADNAttrID_Potential);
-      Position = _pinattrs.GetAValue<int>(AucDN2Attribute.ADNAttrID_Index);
-      _sRequiredConnectorTerminalFinish = _pinattrs.GetAValue<string>(AucDN2Attribute.ADNAttrID_RequiredConnTermFinish);
+      _sName = pinAttrs.GetAValue<string>(AucDN2Attribute.ADNAttrID_Name);
+      _sComment = pinAttrs.GetAValue<string>(AucDN2Attribute.ADNAttrID_Comment);
+      _sRatedCurrent = pinAttrs.GetAValue<string>(AucDN2Attribute.ADNAttrID_RatedCurrent);
+      _sPotentialClass = pinAttrs.GetAValue<string>(AucDN2Attribute.ADNAttrID_Potential);
+      Position = pinAttrs.GetAValue<int>(AucDN2Attribute.ADNAttrID_Index);
+      _sRequiredConnectorTerminalFinish = pinAttrs.GetAValue<string>(AucDN2Attribute.ADNAttrID_RequiredConnTermFinish);
     }
     /// <summary>
     /// The value store writes for an attribute: the current one for the attributes the wizard's grid
@@ -390,7 +390,7 @@ namespace ModuleWizardAddin.Data
         case AucDN2Attribute.ADNAttrID_RatedCurrent: return _sRatedCurrent;
         case AucDN2Attribute.ADNAttrID_Potential: return _sPotentialClass;
         case AucDN2Attribute.ADNAttrID_RequiredConnTermFinish: return _sRequiredConnectorTerminalFinish;
-        default: return Convert.ToString(pinattrs.GetAValue<object>(nAttributeId));
+        default: return Convert.ToString(_pinAttrs.GetAValue<object>(nAttributeId));
       }
     }
     /// <summary>
@@ -457,8 +457,8 @@ namespace ModuleWizardAddin.Data
     {
       // The builder attributes are written first, so the explicit values below overwrite the ones
       // they share.
-      if (pinattrs != null)
-        foreach (var k in pinattrs)
+      if (_pinAttrs != null)
+        foreach (var k in _pinAttrs)
           if (k.Value.AttributeType == typeof(int))
             Misc.setAttributeAndFromCatalogFlag(objP, (AucDN2Attribute)k.Key, k.Value.GetValue<int>(), bFromCtlgFlag);
           else

@@ -111,7 +111,7 @@ namespace ModuleWizardAddin.Data
                 // the slot's position.
                 if (_sDefN == "")
                 {
-                    _sDefN = generateName(Index); ;
+                    _sDefN = generateName(Index);
                     while (nameExists(_sDefN, false))
                     {
                         incrementName(ref _sDefN);
